@@ -19,13 +19,14 @@ namespace VS_Project_Shortcutter
 
         /// <summary>
         /// extension is either ".proj", which stands for four project types, or a literal extension
-        /// such as ".sln", compared without regard to case. The shared static list itself is
-        /// returned.
+        /// such as ".sln", compared without regard to case. Each call starts a new list and returns
+        /// only what it found.
         /// </summary>
         public static List<string> GetFileNames(string directory, string extension)
         {
             _extension = extension;
             _directory = directory;
+            _fileNames = new List<string>();
 
             WalkDirectoryTree(new DirectoryInfo(directory));
 
@@ -63,9 +64,7 @@ namespace VS_Project_Shortcutter
                     //
                     if (_extension == ".proj")
                     {
-                        // This comparison is case-sensitive, so only lower-case project extensions
-                        // match.
-                        string path = Path.GetExtension(fi.FullName);
+                        string path = Path.GetExtension(fi.FullName).ToLowerInvariant();
                         if (path == ".vbproj" || path == ".csproj" || path == ".vcxproj" || path == ".fsproj")
                             _fileNames.Add(fi.FullName);
                     }

@@ -156,7 +156,7 @@ namespace VS_Project_Shortcutter
                 // "release" matches anywhere in the directory, including parent folders.
                 // GetDirectoryName drops the trailing separator, so obj is caught only as an inner
                 // folder, e.g. ...\obj\Release.
-                bool isObjDirectory = directory.Contains(@"\obj\");
+                bool isObjDirectory = directory.Contains(Path.DirectorySeparatorChar + "obj" + Path.DirectorySeparatorChar);
                 bool isHostFile = fileName.Contains("vshost");
 
                 return ((isRelease && isCorrectExtension != false && !isHostFile && (isObjDirectory) != true));
