@@ -56,7 +56,7 @@ namespace IWshRuntimeLibrary
                 writer.Write(0u);           // FileSize
                 writer.Write(0);            // IconIndex
                 writer.Write(ShowNormal);
-                writer.Write(new byte[10]); // HotKey, Reserved1-3
+                writer.Write(new byte[12]); // HotKey, Reserved1-3
 
                 // LinkInfo: header, VolumeID (empty label), LocalBasePath, empty CommonPathSuffix.
                 byte[] basePath = Encoding.Default.GetBytes(TargetPath + "\0");
