@@ -114,9 +114,11 @@ namespace VS_Project_Shortcutter
                 // loop through found files and create shortcuts
                 foreach(string s in fileNames)
                 {
-                    // Two files with the same name in different folders map to the same shortcut
-                    // path.
+                    // Two files with the same name in different folders would map to the same
+                    // shortcut path, so a name already taken gets a number.
                     string shortcut = destPath + Path.GetFileNameWithoutExtension(s) + ".lnk";
+                    for (int n = 2; File.Exists(shortcut); ++n)
+                        shortcut = destPath + Path.GetFileNameWithoutExtension(s) + " (" + n + ").lnk";
                     Misc.CreateShortcut(shortcut, s);
                 }
 
