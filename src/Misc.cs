@@ -39,23 +39,23 @@ namespace VS_Project_Shortcutter
         //
         public static string GetVisualStudioProjectsPath()
         {
-            // search2008 holds the Visual Studio 2010 folder and is tested first, so the 2010
-            // folder wins when both exist. An empty string means neither exists.
-            string search2008 = Get2008SearchPath();
+            // The Visual Studio 2010 folder is tested first, so it wins when both exist. An empty
+            // string means neither exists.
             string search2010 = Get2010SearchPath();
+            string search2008 = Get2008SearchPath();
 
             //	Return the first one that exists
-            if (Directory.Exists(search2008))
-                return search2008;
-
             if (Directory.Exists(search2010))
                 return search2010;
+
+            if (Directory.Exists(search2008))
+                return search2008;
 
             //	Getting desperate...
             return String.Empty;
         }
 
-        static string Get2008SearchPath()
+        static string Get2010SearchPath()
         {
             //
             // get path to personal docs 
@@ -71,7 +71,7 @@ namespace VS_Project_Shortcutter
             return searchDir;
         }
 
-        static string Get2010SearchPath()
+        static string Get2008SearchPath()
         {
             //
             // get path to personal docs 
