@@ -26,9 +26,8 @@ namespace VS_Project_Shortcutter
             // to your proj as com reference so that Type lib
             // will create automaticlaly.
 
-            object shDesktop = (object)saveLocation;
             // The shortcut file is written only by Save, once TargetPath is set.
-            IWshShortcut shortcut = (IWshShortcut)shell.CreateShortcut((string)shDesktop);
+            IWshShortcut shortcut = (IWshShortcut)shell.CreateShortcut(saveLocation);
 
             shortcut.TargetPath = targetPath;
             shortcut.Save();
@@ -159,7 +158,7 @@ namespace VS_Project_Shortcutter
                 bool isObjDirectory = directory.Contains(Path.DirectorySeparatorChar + "obj" + Path.DirectorySeparatorChar);
                 bool isHostFile = fileName.Contains("vshost");
 
-                return ((isRelease && isCorrectExtension != false && !isHostFile && (isObjDirectory) != true));
+                return isRelease && isCorrectExtension && !isHostFile && !isObjDirectory;
             }
 
             return false;
