@@ -64,8 +64,8 @@ namespace VS_Project_Shortcutter
                     //
                     if (_extension == ".proj")
                     {
-                        string path = Path.GetExtension(fi.FullName).ToLowerInvariant();
-                        if (path == ".vbproj" || path == ".csproj" || path == ".vcxproj" || path == ".fsproj")
+                        string fileExtension = Path.GetExtension(fi.FullName).ToLowerInvariant();
+                        if (fileExtension == ".vbproj" || fileExtension == ".csproj" || fileExtension == ".vcxproj" || fileExtension == ".fsproj")
                             _fileNames.Add(fi.FullName);
                     }
                     else if (Path.GetExtension(fi.Name).Equals(_extension, StringComparison.OrdinalIgnoreCase))

@@ -131,8 +131,8 @@ namespace VS_Project_Shortcutter
             //
             if (extension == ".proj")
             {
-                string path = Path.GetExtension(fileName);
-                return (path == ".vbproj" || path == ".csproj" || path == ".vcxproj" || path == ".fsproj");
+                string fileExtension = Path.GetExtension(fileName);
+                return (fileExtension == ".vbproj" || fileExtension == ".csproj" || fileExtension == ".vcxproj" || fileExtension == ".fsproj");
             }
 
             //
